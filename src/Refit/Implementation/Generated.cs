@@ -18,7 +18,7 @@ namespace Refit.Implementation;
 [FenteTor.Booking.ClientRefitInternalGenerated.Preserve]
 [global::System.Reflection.Obfuscation(Exclude=true)]
 [EditorBrowsable(EditorBrowsableState.Never)]
-internal static class Generated
+internal static class GeneratedFenteTor_Booking_Client
 {
     /// <summary>
     /// The body is intentionally empty. Running it as a module initializer, together with
@@ -27,7 +27,7 @@ internal static class Generated
     /// run time even though the build succeeds.
     /// </summary>
     [ModuleInitializer]
-    [DynamicDependency(DynamicallyAccessedMemberTypes.All, typeof(Generated))]
+    [DynamicDependency(DynamicallyAccessedMemberTypes.All, typeof(GeneratedFenteTor_Booking_Client))]
     public static void Initialize()
     {
     }

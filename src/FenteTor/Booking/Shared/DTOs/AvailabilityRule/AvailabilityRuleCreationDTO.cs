@@ -1,0 +1,11 @@
+using System;
+
+namespace FenteTor.Booking.Shared.DTOs.AvailabilityRule;
+
+public class AvailabilityRuleCreationDTO
+{
+    public long ServiceLocationId { get; set; }
+    public DayOfWeek DayOfWeek { get; set; }
+    public TimeOnly StartTime { get; set; }
+    public TimeOnly EndTime { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace FenteTor.Booking.Shared.DTOs.Location;
+
+public class LocationCreationDTO
+{
+    public string Name { get; set; } = string.Empty;
+    public string Address { get; set; } = string.Empty;
+}

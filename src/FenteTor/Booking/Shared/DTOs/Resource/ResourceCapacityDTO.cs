@@ -1,0 +1,6 @@
+namespace FenteTor.Booking.Shared.DTOs.Resource;
+
+public class ResourceCapacityDTO
+{
+    public int Capacity { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace FenteTor.Booking.Shared.DTOs.Resource;
+
+public class ResourceCreationDTO
+{
+    public long LocationId { get; set; }
+    public string Name { get; set; } = string.Empty;
+    public int Capacity { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace FenteTor.Booking.Shared.DTOs.Service;
+
+public class ServiceCreationDTO
+{
+    public string Name { get; set; } = string.Empty;
+    public int DurationMinutes { get; set; }
+}
