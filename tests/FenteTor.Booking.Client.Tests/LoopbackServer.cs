@@ -33,6 +33,11 @@ public sealed class LoopbackServer : IDisposable
 
     public Request Last => Requests[^1];
 
+    public void AssertLast(string method, string url, string body = "")
+    {
+        Assert.Equal((method, url, body), (Last.Method, Last.Url, Last.Body));
+    }
+
     /// <summary>The client as a caller gets it: registered with AddBookingClient and resolved.</summary>
     public IBookingApi Client(string? serviceKey = null) =>
         new ServiceCollection().AddBookingClient(Url, serviceKey)

@@ -1,4 +1,7 @@
-using FenteTor.Booking.Shared.DTOs.Service;
+using FenteTor.Booking.Shared.DTOs.AvailabilityRule;
+using FenteTor.Booking.Shared.DTOs.Booking;
+using FenteTor.Booking.Shared.DTOs.Filters;
+using Refit;
 
 namespace FenteTor.Booking.Client.Tests;
 
@@ -18,5 +21,53 @@ public class RegistrationTests
 
         await server.Client("  ").GetServiceAsync(7);
         Assert.Null(server.Last.Headers[BookingClientRegistration.ServiceKeyHeader]);
+    }
+
+    [Fact]
+    public async Task The_bearer_value_is_sent_where_given_and_no_authorization_where_left_null()
+    {
+        using var server = new LoopbackServer { Reply = """{"id":3,"code":"AB12CD34","status":"Pending"}""" };
+        var client = server.Client();
+
+        await client.CancelBookingAsync(3, BookingAuth.Bearer("token-1"));
+        Assert.Equal("Bearer token-1", server.Last.Headers["Authorization"]);
+
+        await client.GetBookingAsync(3);
+        Assert.Null(server.Last.Headers["Authorization"]);
+    }
+
+    [Fact]
+    public async Task Queries_carry_instants_in_round_trip_form_dates_alone_and_lists_per_item()
+    {
+        using var server = new LoopbackServer { Reply = "[]" };
+        var client = server.Client();
+
+        await client.GetBookingsAsync(new BookingFilterDTO
+        {
+            From = new DateTimeOffset(2024, 3, 5, 9, 30, 0, TimeSpan.FromHours(1)),
+            Status = "Confirmed",
+        });
+        Assert.Equal("/bookings?From=2024-03-05T09%3A30%3A00.0000000%2B01%3A00&Status=Confirmed", server.Last.Url);
+
+        await client.GetAvailabilityRulesAsync(new AvailabilityRuleFilterDTO { Date = new DateOnly(2024, 3, 5) });
+        Assert.Equal("/availabilityrules?Date=2024-03-05", server.Last.Url);
+
+        await client.GetServicesAsync(new ServiceFilterDTO { Ids = new List<long> { 1, 2 } });
+        Assert.Equal("/services?Ids=1&Ids=2", server.Last.Url);
+
+        server.Reply = """{"date":"2024-03-05","slots":[]}""";
+        await client.GetAvailabilityAsync(1, 2, new DateOnly(2024, 3, 5));
+        Assert.Equal("/availability?serviceId=1&locationId=2&date=2024-03-05", server.Last.Url);
+    }
+
+    [Fact]
+    public async Task An_error_status_reaches_the_caller_as_an_api_exception()
+    {
+        using var server = new LoopbackServer { Status = 409, Reply = "{}" };
+
+        var error = await Assert.ThrowsAsync<ApiException>(() => server.Client().CreateBookingAsync(
+            new BookingCreationDTO { ServiceId = 1, LocationId = 2 }, BookingAuth.Bearer("token-1")));
+
+        Assert.Equal(409, (int)error.StatusCode);
     }
 }
