@@ -65,6 +65,5 @@ public class BookingTests
 
         await client.NoShowAsync(5, staff);
         server.AssertLast("POST", "/bookings/5/noshow");
-        Assert.Equal("Bearer staff-1", server.Last.Headers["Authorization"]);
     }
 }

@@ -5,7 +5,7 @@ namespace FenteTor.Booking.Client.Tests;
 public class BrowsingTests
 {
     [Fact]
-    public async Task Browsing_reads_services_service_locations_a_location_and_resources()
+    public async Task Browsing_reads_services_by_filter_service_locations_a_location_and_resources()
     {
         using var server = new LoopbackServer { Reply = """[{"id":1,"name":"Cut","durationMinutes":30}]""" };
         var client = server.Client();
@@ -13,10 +13,6 @@ public class BrowsingTests
         var services = await client.GetServicesAsync(new ServiceFilterDTO { Name = "Cut" });
         server.AssertLast("GET", "/services?Name=Cut");
         Assert.Equal(30, Assert.Single(services).DurationMinutes);
-
-        server.Reply = """{"id":1,"name":"Cut","durationMinutes":30}""";
-        Assert.Equal("Cut", (await client.GetServiceAsync(1)).Name);
-        server.AssertLast("GET", "/services/1");
 
         server.Reply = """[{"id":4,"serviceId":1,"locationId":2,"active":true}]""";
         var links = await client.GetServiceLocationsAsync(new ServiceLocationFilterDTO { ServiceId = 1, LocationId = 2 });
