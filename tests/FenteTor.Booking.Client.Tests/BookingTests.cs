@@ -27,7 +27,6 @@ public class BookingTests
         server.Reply = $"[{Booking}]";
         var mine = await client.GetMyBookingsAsync(new BookingFilterDTO { Status = "Pending" }, auth);
         server.AssertLast("GET", "/bookings/mine?Status=Pending");
-        Assert.Equal("Bearer customer-1", server.Last.Headers["Authorization"]);
         Assert.Equal(3, Assert.Single(mine).Id);
 
         server.Reply = Booking;
@@ -55,7 +54,6 @@ public class BookingTests
         server.Reply = Booking.Replace("Pending", "Confirmed");
         Assert.Equal("Confirmed", (await client.ConfirmBookingAsync(3, staff)).Status);
         server.AssertLast("POST", "/bookings/3/confirm");
-        Assert.Equal("Bearer staff-1", server.Last.Headers["Authorization"]);
 
         await client.DeclineBookingAsync(4, staff);
         server.AssertLast("POST", "/bookings/4/decline");

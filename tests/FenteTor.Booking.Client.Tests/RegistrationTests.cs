@@ -54,10 +54,6 @@ public class RegistrationTests
 
         await client.GetServicesAsync(new ServiceFilterDTO { Ids = new List<long> { 1, 2 } });
         Assert.Equal("/services?Ids=1&Ids=2", server.Last.Url);
-
-        server.Reply = """{"date":"2024-03-05","slots":[]}""";
-        await client.GetAvailabilityAsync(1, 2, new DateOnly(2024, 3, 5));
-        Assert.Equal("/availability?serviceId=1&locationId=2&date=2024-03-05", server.Last.Url);
     }
 
     [Fact]

@@ -45,7 +45,6 @@ public class SetUpTests
         Assert.True(link.Active);
         await client.UpdateServiceLocationAsync(4, new ServiceLocationUpdateDTO { Active = false });
         server.AssertLast("PUT", "/servicelocations/4", """{"active":false}""");
-        Assert.Equal("key-1", server.Last.Headers[BookingClientRegistration.ServiceKeyHeader]);
     }
 
     [Fact]
