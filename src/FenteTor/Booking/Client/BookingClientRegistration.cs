@@ -2,7 +2,6 @@ using System;
 using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Refit;
-using FenteTor.Booking.Client;
 
 namespace FenteTor.Booking.Client;
 

@@ -13,7 +13,6 @@ using FenteTor.Booking.Shared.DTOs.Location;
 using FenteTor.Booking.Shared.DTOs.Resource;
 using FenteTor.Booking.Shared.DTOs.Service;
 using FenteTor.Booking.Shared.DTOs.ServiceLocation;
-using FenteTor.Booking.Client;
 
 namespace FenteTor.Booking.Client;
 
