@@ -9,7 +9,7 @@ using Refit;
 namespace Refit.Implementation;
 
 /// <summary>
-/// This class is never referenced by name from the shown code. Refit locates its nested
+/// This class is never referenced by name from this project's code. Refit locates its nested
 /// implementation types through reflection at run time, so the attributes here keep it visible to
 /// that lookup and out of debugger stepping, coverage figures and IntelliSense.
 /// </summary>
